@@ -1,0 +1,77 @@
+/*
+ * Holds the mutable state of one run. The constructor gives every property a starting value, so
+ * the lists are never null and the counters start at zero. SetData later swaps in result and log
+ * lists. LastUpdate is stamped in UTC on both paths. Nothing here locks, so code that holds this
+ * session shares its lists by reference.
+ */
+using System;
+using System.Collections.Generic;
+
+namespace Obsalin
+{
+    public class AppSession
+    {
+        public string Code { get; set; }
+        public string Name { get; set; }
+        public string LastProcess { get; set; }
+        public string SearchKeyword { get; set; }
+        public string Category { get; set; }
+        public int TargetLimit { get; set; }
+        public bool IsDebug { get; set; }
+        public bool IsLoadImage { get; set; }
+        public int Page { get; set; }
+        public int ScrollKe { get; set; }
+        public bool IsProcessing { get; set; }
+        public bool IsStopScroll { get; set; }
+        public AppSettings Cfg { get; set; }
+        public List<LeadTarget> Targets { get; set; }
+        public List<Lead> Results { get; set; }
+        public List<Log> Logs { get; set; }
+        public List<string> ListIds { get; set; }
+        public List<string> ListIdsStr { get; set; }
+        public int JmlInsert { get; set; }
+        public int JmlUpdate { get; set; }
+        public int JmlIgnored { get; set; }
+        public DateTime LastUpdate { get; set; }
+
+        public AppSession(string code, string name, AppSettings cfg)
+        {
+            Code = code;
+            Name = name;
+            LastProcess = "";
+            SearchKeyword = "";
+            // Category starts from a Module1.SERT call rather than an empty literal like the
+            // keyword.
+            Category = global::Module1.SERT("áÆÜÚÌ", 1439957161);
+            TargetLimit = 10;
+            IsDebug = false;
+            IsLoadImage = false;
+            // Page and ScrollKe both start at 1, so paging and scroll counting are one-based.
+            Page = 1;
+            ScrollKe = 1;
+            IsProcessing = false;
+            IsStopScroll = false;
+            Cfg = cfg;
+            Targets = new List<LeadTarget>();
+            Results = new List<Lead>();
+            Logs = new List<Log>();
+            ListIds = new List<string>();
+            ListIdsStr = new List<string>();
+            JmlInsert = 0;
+            JmlUpdate = 0;
+            JmlIgnored = 0;
+            LastUpdate = DateTime.UtcNow;
+        }
+
+        /// <summary>
+        /// Replaces both lists rather than merging them, so earlier entries leave the session. The
+        /// caller's lists become the session's own, and nothing checks for null.
+        /// </summary>
+        public void SetData(List<Lead> results, List<Log> logs)
+        {
+            Results = results;
+            Logs = logs;
+            LastUpdate = DateTime.UtcNow;
+        }
+    }
+}
