@@ -91,4 +91,18 @@ namespace Obsalin
         /// </summary>
         public string verification_status { get; set; }
     }
+
+    /// <summary>
+    /// An image of the user.
+    /// </summary>
+    public class IndonetworkUserImages
+    {
+    }
+
+    /// <summary>
+    /// The address of the user's showroom.
+    /// </summary>
+    public class IndonetworkShowroomAddress
+    {
+    }
 }

@@ -1,0 +1,9 @@
+namespace Obsalin
+{
+    /// <summary>
+    /// An entry in the log of a run.
+    /// </summary>
+    public class Log
+    {
+    }
+}
